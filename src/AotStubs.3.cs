@@ -1,6 +1,5 @@
 namespace Unity.VisualScripting.Generated.Aot
 {
-    [UnityEngine.Scripting.PreserveAttribute]
     public partial class AotStubs
     {
         /// <summary>

@@ -13,7 +13,7 @@ using System.Collections.Generic;
 namespace Unity.VisualScripting.Generated.Aot
 {
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		#region UnityEngine_Rigidbody2D_constraints
 
