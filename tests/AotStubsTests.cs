@@ -83,7 +83,8 @@ public class AotStubsTests
 				faults.Add($"{stub.Name}: keeps [{string.Join(", ", members.Select(call => call.FullName))}], not only its member {name}");
 				continue;
 			}
-			foreach (var construction in calls.Where(call => call.Name == ".ctor" && IsVisualScripting(call)))
+			var constructions = calls.Where(call => call.Name == ".ctor" && IsVisualScripting(call)).ToList();
+			foreach (var construction in constructions)
 			{
 				foreach (var member in members)
 				{
@@ -96,15 +97,15 @@ public class AotStubsTests
 					if (!TypeArguments(construction).SequenceEqual(expected))
 						faults.Add($"{stub.Name}: constructs {construction.DeclaringType.FullName} for {member.FullName}");
 				}
-				if (construction.DeclaringType.Name.Contains("Invoker"))
-					faults.AddRange(InvokeFaults(calls, members[0].Parameters.Count).Select(fault => $"{stub.Name}: {fault}"));
-				else
-				{
-					if (!calls.Any(call => call.Name == "GetValue"))
-						faults.Add($"{stub.Name}: no GetValue");
-					if (members.Any(member => member.Name.StartsWith("set_")) && !calls.Any(call => call.Name == "SetValue"))
-						faults.Add($"{stub.Name}: sets {name} but no SetValue");
-				}
+			}
+			if (constructions.Any(construction => construction.DeclaringType.Name.Contains("Invoker")))
+				faults.AddRange(InvokeFaults(calls, members[0].Parameters.Count).Select(fault => $"{stub.Name}: {fault}"));
+			else if (constructions.Count > 0)
+			{
+				if (!calls.Any(call => call.Name == "GetValue"))
+					faults.Add($"{stub.Name}: no GetValue");
+				if (members.Any(member => member.Name.StartsWith("set_")) && !calls.Any(call => call.Name == "SetValue"))
+					faults.Add($"{stub.Name}: sets {name} but no SetValue");
 			}
 		}
 		Assert.Equal(51, stubs.Count);
