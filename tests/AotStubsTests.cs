@@ -28,6 +28,19 @@ public class AotStubsTests
 	private static IEnumerable<string> TypeArguments(MethodReference constructor) =>
 		((GenericInstanceType)constructor.DeclaringType).GenericArguments.Select(type => type.FullName);
 
+	// The type arguments that an invoker or accessor of the member takes: its declaring type for an
+	// instance member, its parameter types, and its return type unless void.
+	private static List<string> Signature(MethodReference member)
+	{
+		var types = new List<string>();
+		if (member.HasThis)
+			types.Add(member.DeclaringType.FullName);
+		types.AddRange(member.Parameters.Select(parameter => parameter.ParameterType.FullName));
+		if (member.ReturnType.FullName != "System.Void")
+			types.Add(member.ReturnType.FullName);
+		return types;
+	}
+
 	// The reasons an invoker's Invoke calls break the rule: one with the target and each operand, one with the target alone.
 	private static IEnumerable<string> InvokeFaults(List<MethodReference> calls, int operands)
 	{
@@ -56,7 +69,7 @@ public class AotStubsTests
 				faults.Add($"{stub.Name}: calls {string.Join(", ", operators.Select(call => call.FullName))}, not UnityEngine.Object::{op} alone");
 				continue;
 			}
-			var expected = kept.Parameters.Select(parameter => parameter.ParameterType.FullName).Append(kept.ReturnType.FullName).ToList();
+			var expected = Signature(kept);
 			var invokers = calls.Where(call => call.Name == ".ctor" && call.DeclaringType.GetElementType().FullName.StartsWith("Unity.VisualScripting.StaticFunctionInvoker`")).ToList();
 			if (invokers.Count == 0 || invokers.Any(invoker => !TypeArguments(invoker).SequenceEqual(expected)))
 				faults.Add($"{stub.Name}: constructs {string.Join(", ", invokers.Select(call => call.DeclaringType.FullName))}, not a StaticFunctionInvoker<{string.Join(",", expected)}>");
@@ -86,17 +99,8 @@ public class AotStubsTests
 			var constructions = calls.Where(call => call.Name == ".ctor" && IsVisualScripting(call)).ToList();
 			foreach (var construction in constructions)
 			{
-				foreach (var member in members)
-				{
-					var expected = new List<string>();
-					if (member.HasThis)
-						expected.Add(member.DeclaringType.FullName);
-					expected.AddRange(member.Parameters.Select(parameter => parameter.ParameterType.FullName));
-					if (member.ReturnType.FullName != "System.Void")
-						expected.Add(member.ReturnType.FullName);
-					if (!TypeArguments(construction).SequenceEqual(expected))
-						faults.Add($"{stub.Name}: constructs {construction.DeclaringType.FullName} for {member.FullName}");
-				}
+				foreach (var member in members.Where(member => !TypeArguments(construction).SequenceEqual(Signature(member))))
+					faults.Add($"{stub.Name}: constructs {construction.DeclaringType.FullName} for {member.FullName}");
 			}
 			if (constructions.Any(construction => construction.DeclaringType.Name.Contains("Invoker")))
 				faults.AddRange(InvokeFaults(calls, members[0].Parameters.Count).Select(fault => $"{stub.Name}: {fault}"));
