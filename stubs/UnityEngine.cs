@@ -168,7 +168,9 @@ namespace UnityEngine
 
 	public static class Random
 	{
-		public static int Range(int minInclusive, int maxExclusive) => System.Random.Shared.Next(minInclusive, maxExclusive);
+		// As in the engine, a minimum above the maximum is allowed: the value is then above the maximum and at most the minimum.
+		public static int Range(int minInclusive, int maxExclusive) =>
+			minInclusive <= maxExclusive ? System.Random.Shared.Next(minInclusive, maxExclusive) : minInclusive + maxExclusive - System.Random.Shared.Next(maxExclusive, minInclusive);
 	}
 
 	public static class Mathf
