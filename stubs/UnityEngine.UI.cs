@@ -1,6 +1,6 @@
 // Stand-in for the engine's UI package (UnityEngine.UI), which can't be had here. It holds only the
-// 19 classes that src/AotStubs.3.cs types its locals with, with no members, in the hierarchy that
-// its comments state.
+// 19 classes that src/AotStubs.UIOperators.cs types its locals with, with no members, in the
+// hierarchy that its comments state.
 namespace UnityEngine.UI
 {
 	public class AspectRatioFitter : UnityEngine.Behaviour
