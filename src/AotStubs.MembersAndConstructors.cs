@@ -66,7 +66,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_GameObject_gameObject()
 		{
 			// Func<UnityEngine.GameObject, UnityEngine.GameObject>
-			var result = ((UnityEngine.GameObject)null).gameObject;
+			_ = ((UnityEngine.GameObject)null).gameObject;
 			new InstancePropertyAccessor<UnityEngine.GameObject, UnityEngine.GameObject>((PropertyInfo)null).GetValue(null);
 		}
 
@@ -78,7 +78,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Component_gameObject()
 		{
 			// Func<UnityEngine.Component, UnityEngine.GameObject>
-			var result = ((UnityEngine.Component)null).gameObject;
+			_ = ((UnityEngine.Component)null).gameObject;
 			new InstancePropertyAccessor<UnityEngine.Component, UnityEngine.GameObject>((PropertyInfo)null).GetValue(null);
 		}
 
@@ -167,7 +167,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void System_Collections_Generic_List_UnityEngine_GameObject_ctor()
 		{
 			// Func<System.Collections.Generic.List<UnityEngine.GameObject>>
-			var result = new System.Collections.Generic.List<UnityEngine.GameObject>();
+			_ = new System.Collections.Generic.List<UnityEngine.GameObject>();
 		}
 
 		#endregion
@@ -178,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_GameObject_ctor()
 		{
 			// Func<UnityEngine.GameObject>
-			var result = new UnityEngine.GameObject();
+			_ = new UnityEngine.GameObject();
 		}
 
 		#endregion
@@ -189,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void System_Collections_Generic_List_UnityEngine_AudioSource_ctor()
 		{
 			// Func<System.Collections.Generic.List<UnityEngine.AudioSource>>
-			var result = new System.Collections.Generic.List<UnityEngine.AudioSource>();
+			_ = new System.Collections.Generic.List<UnityEngine.AudioSource>();
 		}
 
 		#endregion
@@ -200,7 +200,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_AudioSource_isPlaying()
 		{
 			// Func<UnityEngine.AudioSource, System.Boolean>
-			var result = ((UnityEngine.AudioSource)null).isPlaying;
+			_ = ((UnityEngine.AudioSource)null).isPlaying;
 			new InstancePropertyAccessor<UnityEngine.AudioSource, System.Boolean>((PropertyInfo)null).GetValue(null);
 		}
 
@@ -272,7 +272,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_AudioSource_ctor()
 		{
 			// Func<UnityEngine.AudioSource>
-			var result = new UnityEngine.AudioSource();
+			_ = new UnityEngine.AudioSource();
 		}
 
 		#endregion
@@ -284,9 +284,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// Action<UnityEngine.Rigidbody2D, UnityEngine.PhysicsMaterial2D>
 			_ = ((UnityEngine.Rigidbody2D)null).sharedMaterial;
-			((UnityEngine.Rigidbody2D)null).sharedMaterial = (UnityEngine.PhysicsMaterial2D)null;
+			((UnityEngine.Rigidbody2D)null).sharedMaterial = null;
 			new InstancePropertyAccessor<UnityEngine.Rigidbody2D, UnityEngine.PhysicsMaterial2D>((PropertyInfo)null).GetValue(null);
-			new InstancePropertyAccessor<UnityEngine.Rigidbody2D, UnityEngine.PhysicsMaterial2D>((PropertyInfo)null).SetValue(null, (UnityEngine.PhysicsMaterial2D)null);
+			new InstancePropertyAccessor<UnityEngine.Rigidbody2D, UnityEngine.PhysicsMaterial2D>((PropertyInfo)null).SetValue(null, null);
 		}
 
 		#endregion
@@ -298,9 +298,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// Action<UnityEngine.Object, System.String>
 			_ = ((UnityEngine.Object)null).name;
-			((UnityEngine.Object)null).name = (global::System.String)null;
+			((UnityEngine.Object)null).name = null;
 			new InstancePropertyAccessor<UnityEngine.Object, System.String>((PropertyInfo)null).GetValue(null);
-			new InstancePropertyAccessor<UnityEngine.Object, System.String>((PropertyInfo)null).SetValue(null, (global::System.String)null);
+			new InstancePropertyAccessor<UnityEngine.Object, System.String>((PropertyInfo)null).SetValue(null, null);
 		}
 
 		#endregion
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Object_ctor()
 		{
 			// Func<UnityEngine.Object>
-			var result = new UnityEngine.Object();
+			_ = new UnityEngine.Object();
 		}
 
 		#endregion
@@ -322,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_SpriteRenderer_ctor()
 		{
 			// Func<UnityEngine.SpriteRenderer>
-			var result = new UnityEngine.SpriteRenderer();
+			_ = new UnityEngine.SpriteRenderer();
 		}
 
 		#endregion
@@ -333,7 +333,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void System_Collections_Generic_List_string_ctor()
 		{
 			// Func<System.Collections.Generic.List<System.String>>
-			var result = new System.Collections.Generic.List<System.String>();
+			_ = new System.Collections.Generic.List<System.String>();
 		}
 
 		#endregion
@@ -344,7 +344,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void System_Collections_Generic_List_UnityEngine_Vector3_ctor()
 		{
 			// Func<System.Collections.Generic.List<UnityEngine.Vector3>>
-			var result = new System.Collections.Generic.List<UnityEngine.Vector3>();
+			_ = new System.Collections.Generic.List<UnityEngine.Vector3>();
 		}
 
 		#endregion
@@ -355,7 +355,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void System_Collections_Generic_List_bool_ctor()
 		{
 			// Func<System.Collections.Generic.List<System.Boolean>>
-			var result = new System.Collections.Generic.List<System.Boolean>();
+			_ = new System.Collections.Generic.List<System.Boolean>();
 		}
 
 		#endregion
@@ -439,7 +439,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void System_Collections_Generic_List_int_ctor()
 		{
 			// Func<System.Collections.Generic.List<System.Int32>>
-			var result = new System.Collections.Generic.List<System.Int32>();
+			_ = new System.Collections.Generic.List<System.Int32>();
 		}
 
 		#endregion
@@ -450,7 +450,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void System_Collections_Generic_List_float_ctor()
 		{
 			// Func<System.Collections.Generic.List<System.Single>>
-			var result = new System.Collections.Generic.List<System.Single>();
+			_ = new System.Collections.Generic.List<System.Single>();
 		}
 
 		#endregion
@@ -461,7 +461,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TextMeshPro_ctor()
 		{
 			// Func<TMPro.TextMeshPro>
-			var result = new TMPro.TextMeshPro();
+			_ = new TMPro.TextMeshPro();
 		}
 
 		#endregion
@@ -487,7 +487,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Color_ctor()
 		{
 			// Func<System.Single, System.Single, System.Single, System.Single, UnityEngine.Color>
-			var result = new UnityEngine.Color(default(global::System.Single), default(global::System.Single), default(global::System.Single), default(global::System.Single));
+			_ = new UnityEngine.Color(default(global::System.Single), default(global::System.Single), default(global::System.Single), default(global::System.Single));
 		}
 
 		#endregion
@@ -513,7 +513,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_TextAsset_ctor()
 		{
 			// Func<UnityEngine.TextAsset>
-			var result = new UnityEngine.TextAsset();
+			_ = new UnityEngine.TextAsset();
 		}
 
 		#endregion
@@ -568,7 +568,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void System_Collections_Generic_List_TMPro_TextMeshPro_ctor()
 		{
 			// Func<System.Collections.Generic.List<TMPro.TextMeshPro>>
-			var result = new System.Collections.Generic.List<TMPro.TextMeshPro>();
+			_ = new System.Collections.Generic.List<TMPro.TextMeshPro>();
 		}
 
 		#endregion
@@ -579,7 +579,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void System_Collections_Generic_List_UnityEngine_SpriteRenderer_ctor()
 		{
 			// Func<System.Collections.Generic.List<UnityEngine.SpriteRenderer>>
-			var result = new System.Collections.Generic.List<UnityEngine.SpriteRenderer>();
+			_ = new System.Collections.Generic.List<UnityEngine.SpriteRenderer>();
 		}
 
 		#endregion
@@ -590,7 +590,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void System_Collections_Generic_List_UnityEngine_TextAsset_ctor()
 		{
 			// Func<System.Collections.Generic.List<UnityEngine.TextAsset>>
-			var result = new System.Collections.Generic.List<UnityEngine.TextAsset>();
+			_ = new System.Collections.Generic.List<UnityEngine.TextAsset>();
 		}
 
 		#endregion
@@ -630,9 +630,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// Action<UnityEngine.AudioSource, System.Boolean>
 			_ = ((UnityEngine.AudioSource)null).mute;
-			((UnityEngine.AudioSource)null).mute = (global::System.Boolean)false;
+			((UnityEngine.AudioSource)null).mute = false;
 			new InstancePropertyAccessor<UnityEngine.AudioSource, System.Boolean>((PropertyInfo)null).GetValue(null);
-			new InstancePropertyAccessor<UnityEngine.AudioSource, System.Boolean>((PropertyInfo)null).SetValue(null, (global::System.Boolean)false);
+			new InstancePropertyAccessor<UnityEngine.AudioSource, System.Boolean>((PropertyInfo)null).SetValue(null, false);
 		}
 
 		#endregion
