@@ -15,7 +15,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // The variable is typed as UnityEngine.Object, not TMP_SpriteAnimator, because the
             // bool conversion and both comparison operators are declared on UnityEngine.Object.
-            // Every stub in this class therefore binds to the same three base operators, whatever
+            // Every stub in this file therefore binds to the same three base operators, whatever
             // type its name carries.
             UnityEngine.Object __arg0 = null;
             // Assigning to a bool compiles to a call of UnityEngine.Object's implicit bool
@@ -622,7 +622,7 @@ namespace Unity.VisualScripting.Generated.Aot
             invoker.Invoke(null);
         }
         /// <summary>
-        /// The SignalEmitter stubs use the same pattern, and they are the last group in this class.
+        /// The SignalEmitter stubs use the same pattern, and they are the last group in this file.
         /// </summary>
         [Preserve]
         public static void UnityEngine_Timeline_SignalEmitter_op_Implicit()

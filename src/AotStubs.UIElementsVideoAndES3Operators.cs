@@ -7,7 +7,7 @@ namespace Unity.VisualScripting.Generated.Aot
     {
 	/// <summary>
 	/// Preserve tells Unity's managed code stripping to keep this method, and with it the operator
-	/// and generic instantiations it references. Every stub in this class has the same shape: a
+	/// and generic instantiations it references. Every stub in this file has the same shape: a
 	/// typed expression that uses the operator, then an invoker built over the operator's parameter
 	/// and return types. Only the method name ties a stub to a type; the bodies differ only by
 	/// operator.
@@ -262,10 +262,6 @@ namespace Unity.VisualScripting.Generated.Aot
 		invoker.Invoke(null, left, right);
 		invoker.Invoke(null);
 	}
-	/// <summary>
-	/// The name stands as written; the body is the same existence check as every other op_Implicit
-	/// stub.
-	/// </summary>
 	[Preserve]
 	public static void UnityEngine_UIElements_InputSystem_InputSystemEventSystem_op_Implicit()
 	{

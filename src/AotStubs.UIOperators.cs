@@ -608,7 +608,7 @@ var m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(
 }
 }
         /// <summary>
-        /// The Scrollbar and Slider stubs further down use types that derive from this one. They
+        /// Scrollbar above and Slider below are types that derive from this one. Their stubs
         /// are still listed separately so that values typed as either class reference the
         /// operators.
         /// </summary>
@@ -683,7 +683,7 @@ var m = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(
 }
 }
         /// <summary>
-        /// This is the last component in the class. Adding another component means adding all three
+        /// This is the last component in this file. Adding another component means adding all three
         /// stubs, with the same attribute on each method.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
